@@ -48,6 +48,17 @@ namespace Arabasite.Controllers
             }
             return View(hizmetler);
         }
+        [HttpPost]
+        public ActionResult Edit(int? id, Admin1 uyeler)
+        {
+            if (ModelState.IsValid)
+            {
+                db.Entry(uyeler).State = System.Data.Entity.EntityState.Modified;
+                db.SaveChanges();
+                return RedirectToAction("Index");
+            }
+            return View(uyeler);
+        }
         public ActionResult Delete(int id)
         {
             Admin1 Uyeler = db.Admin1.Find(id);
