@@ -20,7 +20,7 @@ namespace Arabasite.Controllers
         {
             return View();
         }
-        [HttpPost]
+        [HttpPost, ValidateAntiForgeryToken]
         [ValidateInput(false)]
        
         public ActionResult Create(Araba1 urunler)
@@ -48,7 +48,7 @@ namespace Arabasite.Controllers
             }
             return View(hizmetler);
         }
-        [HttpPost]
+        [HttpPost, ValidateAntiForgeryToken]
 
         public ActionResult Edit(int? id, Araba1 urunler)
         {
@@ -61,6 +61,7 @@ namespace Arabasite.Controllers
             return View(urunler);
 
         }
+        [HttpPost, ValidateAntiForgeryToken]
         public ActionResult Delete(int id)
         {
             Araba1 Urunler = db.Araba1.Find(id);

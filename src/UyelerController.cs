@@ -20,7 +20,7 @@ namespace Arabasite.Controllers
         {
             return View();
         }
-        [HttpPost]
+        [HttpPost, ValidateAntiForgeryToken]
         [ValidateInput(false)]
 
         public ActionResult Create(Admin1 uyeler)
@@ -48,7 +48,7 @@ namespace Arabasite.Controllers
             }
             return View(hizmetler);
         }
-        [HttpPost]
+        [HttpPost, ValidateAntiForgeryToken]
         public ActionResult Edit(int? id, Admin1 uyeler)
         {
             if (ModelState.IsValid)
@@ -59,6 +59,7 @@ namespace Arabasite.Controllers
             }
             return View(uyeler);
         }
+        [HttpPost, ValidateAntiForgeryToken]
         public ActionResult Delete(int id)
         {
             Admin1 Uyeler = db.Admin1.Find(id);

@@ -1,4 +1,4 @@
-// Stand-in for SQL Server: EF6 keeps the data in SQLite (System.Data.SQLite) on these machines.
+// Stand-in for SQL Server: EF6 keeps the data in SQLite.
 using System.Data.Common;
 using System.Data.Entity;
 using System.Data.Entity.Core.Common;
