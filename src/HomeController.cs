@@ -12,28 +12,28 @@ namespace Arabasite.Controllers
         ArabalarContext db = new ArabalarContext();
         public ActionResult Index()
         {
-            ViewBag.Hizmetler = db.Araba1.ToList().OrderByDescending(x => x.ArabaID);
+            ViewBag.Urunler = db.Araba1.ToList().OrderByDescending(x => x.ArabaID);
             return View();
         }
 
         public ActionResult Urunler()
         {
-            ViewBag.Hizmetler = db.Araba1.ToList().OrderByDescending(x => x.ArabaID);
+            ViewBag.Urunler = db.Araba1.ToList().OrderByDescending(x => x.ArabaID);
             return View();
         }
         public ActionResult UrunlerDetay(int? id)
         {
-            ViewBag.Hizmetler = db.Araba1.ToList().OrderByDescending(x => x.ArabaID);
+            ViewBag.Urunler = db.Araba1.ToList().OrderByDescending(x => x.ArabaID);
             if (id == null)
             {
                 ViewBag.Guyari = "Güncellenecek hizmet bulunamadı";
             }
-            Araba1 hizmetler = db.Araba1.Find(id);
-            if (hizmetler == null)
+            Araba1 urunler = db.Araba1.Find(id);
+            if (urunler == null)
             {
                 return HttpNotFound();
             }
-            return View(hizmetler);
+            return View(urunler);
 
         }
     }

@@ -41,12 +41,12 @@ namespace Arabasite.Controllers
             {
                 ViewBag.Guyari = "Güncellenecek hizmet bulunamadı";
             }
-            Araba1 hizmetler = db.Araba1.Find(id);
-            if (hizmetler == null)
+            Araba1 urunler = db.Araba1.Find(id);
+            if (urunler == null)
             {
                 return HttpNotFound();
             }
-            return View(hizmetler);
+            return View(urunler);
         }
         [HttpPost, ValidateAntiForgeryToken]
 

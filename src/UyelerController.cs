@@ -41,12 +41,12 @@ namespace Arabasite.Controllers
             {
                 ViewBag.Duyari = "Güncellenecek hizmet bulunamadı";
             }
-            Admin1 hizmetler = db.Admin1.Find(id);
-            if (hizmetler == null)
+            Admin1 uyeler = db.Admin1.Find(id);
+            if (uyeler == null)
             {
                 return HttpNotFound();
             }
-            return View(hizmetler);
+            return View(uyeler);
         }
         [HttpPost, ValidateAntiForgeryToken]
         public ActionResult Edit(int? id, Admin1 uyeler)
